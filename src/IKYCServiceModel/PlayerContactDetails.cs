@@ -1,0 +1,7 @@
+namespace IKYCServiceModel
+{
+    public class PlayerContactDetails: PlayerInfo
+    {
+        public string PhoneNumber { get; set; }
+    }
+}
